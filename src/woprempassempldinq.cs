@@ -4,8 +4,6 @@ using System.Web;
 using System.Xml;
 
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Util;
-using Ramco.VW.RT.Web.Core.Config; 
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
 

@@ -3,7 +3,6 @@ using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
-using Plf.Ramco.SerializationHelper;
 using System.Collections;
 
 namespace woprempass_
