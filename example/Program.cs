@@ -11,7 +11,6 @@ using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 namespace woprempass_example
