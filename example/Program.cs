@@ -54,6 +54,12 @@ namespace woprempass_example
 			return tScreen == null ? null : Activator.CreateInstance(tScreen);
 		}
 
+		// FillMessageObject is on none of the three interfaces: the screen's own method is called.
+		public static void FillMessageObject(object oScreen, string sMethod, string sErrNumber, string sErrMessage)
+		{
+			oScreen.GetType().GetMethod("FillMessageObject").Invoke(oScreen, new object[] { sMethod, sErrNumber, sErrMessage });
+		}
+
 		static void Show(string sCall, object oAnswer)
 		{
 			Console.WriteLine("  " + sCall + " -> " + (oAnswer == null ? "null" : oAnswer is string ? "\"" + oAnswer + "\"" : oAnswer));
@@ -186,8 +192,7 @@ namespace woprempass_example
 			oCallOut.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref exx); Done("SetContextValue_ErrHdlr");
 			Show("GetContextValue_ErrHdlr", oCallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref exx));
 
-			// FillMessageObject is on none of the three interfaces: the screen's own method is called.
-			oScreen.GetType().GetMethod("FillMessageObject").Invoke(oScreen, new object[] { sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", exx.Message });
+			FillMessageObject(oScreen, sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", exx.Message);
 			Done("FillMessageObject");
 			foreach (string[] sEntry in ((Message)IMsg).Entries)
 				Console.WriteLine("  session message: \"" + string.Join("\", \"", sEntry) + "\"");

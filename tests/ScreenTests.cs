@@ -18,11 +18,6 @@ namespace woprempass_.Tests
 			"woprempassskassinq", "woprempassskreqinq", "woprempasswumain"
 		};
 
-		static void FillMessageObject(object oScreen, string sMethod, string sErrNumber, string sErrMessage)
-		{
-			oScreen.GetType().GetMethod("FillMessageObject").Invoke(oScreen, new object[] { sMethod, sErrNumber, sErrMessage });
-		}
-
 		[Theory, MemberData(nameof(Screens))]
 		public void HooksGiveTheNeutralAnswersSoTheStandardFlowGoesOn(string sScreen)
 		{
@@ -71,7 +66,7 @@ namespace woprempass_.Tests
 			SessionManager ISManager = new SessionManager();
 			Program.StartRequest().Session["SessionManager"] = ISManager;
 
-			FillMessageObject(Program.LoadScreen(sScreen), sScreen + " : GetControl(sControlID = \"btnSearch\")", "ILBO0004", "no such control");
+			Program.FillMessageObject(Program.LoadScreen(sScreen), sScreen + " : GetControl(sControlID = \"btnSearch\")", "ILBO0004", "no such control");
 
 			string[] sEntry = Assert.Single(((Message)ISManager.GetMessageObject()).Entries);
 			Assert.Equal(new[] { "ILBO0004", "no such control", sScreen + " : GetControl(sControlID = \"btnSearch\")", "", "5" }, sEntry);
@@ -83,7 +78,7 @@ namespace woprempass_.Tests
 			HttpContext oContext = Program.StartRequest();
 
 			foreach (string sScreen in Screens)
-				FillMessageObject(Program.LoadScreen(sScreen), "PreProcess1()", "ILBO0011", "failed");
+				Program.FillMessageObject(Program.LoadScreen(sScreen), "PreProcess1()", "ILBO0011", "failed");
 
 			Assert.Empty(oContext.Session);
 		}
