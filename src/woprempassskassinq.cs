@@ -1281,8 +1281,8 @@ namespace woprempass_
                 // The session manager is looked up by the fixed key "SessionManager" on every call
                 // and is never cached in a field. Each message therefore lands in the session of
                 // the request that is currently running.
-                ISessionManager SysSession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage Msg = SysSession.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage Msg = ISManager.GetMessageObject();
                 // The method text goes into the third argument and an empty string into the
                 // fourth. The error number and the final "5" are passed through unchanged, and
                 // callers rely on these argument positions.
